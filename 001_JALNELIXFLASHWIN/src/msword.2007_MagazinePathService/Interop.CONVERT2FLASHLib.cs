@@ -136,45 +136,35 @@ namespace CONVERT2FLASHLib {
         void CloseApplication();
     }
     
-    [ClassInterface(ClassInterfaceType.None)]
-    [Guid("875A4360-CF51-4D83-B375-A02946679A8E")]
-    [ComSourceInterfaces("CONVERT2FLASHLib._IWord2flashEvents\0\0")]
-    [TypeLibType(((short)(2)))]
     [ComImport()]
-    public class Word2flashClass : IWord2flash, Word2flash, _IWord2flashEvents_Event {
+    [Guid("5DBBAFD6-11B2-4B8F-99B9-753169B4BEBE")]
+    [CoClass(typeof(Word2flashClass))]
+    public interface Word2flash : IWord2flash, _IWord2flashEvents_Event {
+    }
+    
+    [TypeLibType(((short)(16)))]
+    [ComVisible(false)]
+    public interface _IWord2flashEvents_Event {
         
-        // Methods:
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(3)]
-        public virtual extern void OpenDocument([MarshalAs(UnmanagedType.BStr)] string documentName, int visible);
+        event _IWord2flashEvents_OnInfoReadStartEventHandler OnInfoReadStart;
         
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(4)]
-        public virtual extern void CloseDocument();
+        event _IWord2flashEvents_OnInfoReadProgressEventHandler OnInfoReadProgress;
         
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(5)]
-        public virtual extern void CancelConversion();
+        event _IWord2flashEvents_OnInfoReadEndEventHandler OnInfoReadEnd;
         
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(6)]
-        public virtual extern void ConvertActiveDocument([MarshalAs(UnmanagedType.BStr)] string outputFileName);
+        event _IWord2flashEvents_OnConversionStartEventHandler OnConversionStart;
         
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(7)]
-        public virtual extern void Convert([MarshalAs(UnmanagedType.BStr)] string outputFileName);
+        event _IWord2flashEvents_OnConversionProgressEventHandler OnConversionProgress;
         
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(9)]
-        public virtual extern void InitLibrary([MarshalAs(UnmanagedType.BStr)] string UserName, [MarshalAs(UnmanagedType.BStr)] string RegCode);
+        event _IWord2flashEvents_OnConversionEndEventHandler OnConversionEnd;
         
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(10)]
-        public virtual extern void OpenApplication();
+        event _IWord2flashEvents_OnApplicationOpenEventHandler OnApplicationOpen;
         
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(11)]
-        public virtual extern void CloseApplication();
+        event _IWord2flashEvents_OnApplicationCloseEventHandler OnApplicationClose;
+        
+        event _IWord2flashEvents_OnDocumentOpenEventHandler OnDocumentOpen;
+        
+        event _IWord2flashEvents_OnDocumentCloseEventHandler OnDocumentClose;
     }
     
     [ComImport()]

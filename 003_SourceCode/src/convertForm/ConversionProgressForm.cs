@@ -65,6 +65,16 @@ namespace WordFlashPoint
 
 		#region Convert Doc
 
+		private void ConversionProgressForm_Load(object sender, EventArgs e)
+		{
+			totalConversionProgressBar.Maximum = docsCount;
+			w2f.OnInfoReadStart += new _IWord2flashEvents_OnInfoReadStartEventHandler(w2f_OnInfoReadStart);
+			w2f.OnConversionProgress += new _IWord2flashEvents_OnConversionProgressEventHandler(w2f_OnConversionProgress);
+			w2f.OnConversionEnd += new _IWord2flashEvents_OnConversionEndEventHandler(w2f_OnConversionEnd);
+			w2f.OpenApplication();
+			convertDoc();
+		}
+
 		private void convertDoc()
 		{
 			FileInfo f = new FileInfo(convertForm.docs[docsCount-1]);

@@ -71,4 +71,102 @@ namespace WordFlashPoint
 			set{CoverPageAsImage = value;}
 		}
 	}
+	internal class CGeneral
+	{
+		private string outputPath = "";
+		private string outputFormat = "";
+		private string outputFileName = "";
+		private bool createDirectory;
+		private bool singleSWFPerPage;
+		private bool lmsSupport;
+		private string coverPageImage = "";
+		private string backPageImage = "";
+		private CLMSSettings lmsSettings = new CLMSSettings();
+		
+		public string OutputPath
+		{
+			get{return outputPath;}
+			set{outputPath = value;}
+		}
+		public string OutputFormat
+		{
+			get{return outputFormat;}
+			set{outputFormat = value;}
+		}
+		public string OutputFileName
+		{
+			get{return outputFileName;}
+			set{outputFileName = value;}
+		}
+		public bool CreateDirectory
+		{
+			get{return createDirectory;}
+			set{createDirectory = value;}
+		}
+		public bool SingleSWFPerPage
+		{
+			get{return singleSWFPerPage;}
+			set{singleSWFPerPage = value;}
+		}
+		public bool LMSSupport
+		{
+			get{return lmsSupport;}
+			set{lmsSupport = value;}
+		}
+		public string CoverPageImage
+		{
+			get{return coverPageImage;}
+			set{coverPageImage = value;}
+		}
+		public string BackPageImage
+		{
+			get{return backPageImage;}
+			set{backPageImage = value;}
+		}
+		public CLMSSettings LMSSettings
+		{
+			get{return lmsSettings;}
+			set{lmsSettings = value;}
+		}
+	}
+	internal class CLMSSettings
+	{
+		private string courseType = "";
+		private string courseTitle = "";
+		private string lessonTitle = "";
+		private string description = "";
+		private string keywords = "";
+		private string lessonDuration = "";
+		
+		public string CourseType
+		{
+			get{return courseType;}
+			set{courseType = value;}
+		}
+		public string CourseTitle
+		{
+			get{return courseTitle;}
+			set{courseTitle = value;}
+		}
+		public string LessonTitle
+		{
+			get{return lessonTitle;}
+			set{lessonTitle = value;}
+		}
+		public string Description
+		{
+			get{return description;}
+			set{description = value;}
+		}
+		public string Keywords
+		{
+			get{return keywords;}
+			set{keywords = value;}
+		}
+		public string LessonDuration
+		{
+			get{return lessonDuration;}
+			set{lessonDuration = value;}
+		}
+	}
 }

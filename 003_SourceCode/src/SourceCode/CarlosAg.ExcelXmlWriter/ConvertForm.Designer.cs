@@ -655,6 +655,7 @@ namespace WordFlashPoint
             this.SingleSWFPerPageCheckBox.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.SingleSWFPerPageCheckBox.TabIndex = 3;
             this.SingleSWFPerPageCheckBox.Text = "Create single SWF for each page";
+            this.SingleSWFPerPageCheckBox.Click += new System.EventHandler(this.SingleSWFPerPageCheckBox_Click);
             // 
             // outputFormatBox
             // 

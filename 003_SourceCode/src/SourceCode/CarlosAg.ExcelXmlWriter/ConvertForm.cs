@@ -600,6 +600,12 @@ namespace  WordFlashPoint
             }
         }
 
+        private void SingleSWFPerPageCheckBox_Click(object sender, EventArgs e)
+        {
+            if (SingleSWFPerPageCheckBox.Checked)
+                showSingleSWFModeInfo();
+        }
+
         private bool checkOutputFolder()
         {
             foreach (String doc in docs)

@@ -299,6 +299,7 @@ namespace WordFlashPoint
             this.SingleSWFPerPageCheckBox.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.SingleSWFPerPageCheckBox.TabIndex = 3;
             this.SingleSWFPerPageCheckBox.Text = "Create single SWF for each page";
+            this.SingleSWFPerPageCheckBox.Click += new System.EventHandler(this.SingleSWFPerPageCheckBox_Click);
             //
             // outputFormatBox
             //
@@ -1187,6 +1188,14 @@ namespace WordFlashPoint
                 }
             }
 
+        }
+
+        private void SingleSWFPerPageCheckBox_Click(object sender, EventArgs e)
+        {
+            if (SingleSWFPerPageCheckBox.Checked)
+            {
+                showSingleSWFModeInfo();
+            }
         }
 
         private Boolean checkOutputFolder()
