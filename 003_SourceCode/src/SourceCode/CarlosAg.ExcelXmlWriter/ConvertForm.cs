@@ -90,6 +90,10 @@ namespace  WordFlashPoint
             JPEGQualityIntegerInput.Text = CConvertOptions.Settings.JPEGQuality.ToString();
             addPreloaderCheckBox.Checked = CConvertOptions.Settings.AddPreloader;
             compressedCheckBox.Checked = CConvertOptions.Settings.Compressed;
+            radio_cover_doc.Checked = CConvertOptions.Settings.coverPageAsDoc;
+            radio_cover_image.Checked = CConvertOptions.Settings.coverPageAsImage;
+            BackPageImageName = CConvertOptions.General.BackPageImage;
+            textBox_Back_image.Text = BackPageImageName;
 
 
 
