@@ -28,7 +28,7 @@ namespace WordFlashPoint
 			this.infoLabel.Name = "infoLabel";
 			this.infoLabel.Size = new System.Drawing.Size(380, 58);
 			this.infoLabel.Text = "In single SWF mode every page of the document becomes a SWF file of its own, "
-				+ "so a page can be shown or loaded alone. The player style is not used in this mode.";
+				+ "so that each page can be shown or loaded alone.";
 			// dontShowCheckBox
 			this.dontShowCheckBox.Location = new System.Drawing.Point(12, 80);
 			this.dontShowCheckBox.Name = "dontShowCheckBox";
