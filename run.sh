@@ -28,7 +28,7 @@ case "$1" in
     tests=$PWD/tests/WordFlashPoint.Tests/bin/Debug/net48
     runner=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
     MONO_REGISTRY_PATH=$tmp/registry install "$tests"
-    HOME=$tmp mono "$runner" "$tests/WordFlashPoint.Tests.dll" -noappdomain -parallel none;;
+    HOME=$tmp timeout 900 mono "$runner" "$tests/WordFlashPoint.Tests.dll" -noappdomain -parallel none;;
   example)
     install "$PWD/examples/WordFlashPointHost/bin/Debug/net48"
     exec mono "$PWD/examples/WordFlashPointHost/bin/Debug/net48/WordFlashPointHost.exe" "$2";;

@@ -183,7 +183,6 @@ namespace WordFlashPoint.Tests
         public void Dispose()
         {
             dialogs.Dispose();
-            Directory.Delete(folder, true);
             foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
             {
                 form.Dispose();
