@@ -1,9 +1,13 @@
 // Stand-in for the CONVERT2FLASHLib COM server (Word2flash), which drives Microsoft Word to turn a Word
 // document into a Flash movie. Word and the COM server can't run here, so this class does the server's part:
 // one active document per process, as in Word; the page count read from the document (docProps/app.xml of a
-// .docx, else one page); a minimal valid .swf written at the given path, one frame a page; and the server's
-// events raised later, a step at a time, on the caller's SynchronizationContext (the UI thread), so that a
-// dialog stays live while the conversion runs and can cancel it.
+// .docx, else one page); a minimal valid .swf written at the given path, one empty frame a page; and the
+// server's events raised later, a step at a time, on the caller's SynchronizationContext (the UI thread), so
+// that a dialog stays live while the conversion runs and can cancel it.
+// The forms hand the server nothing but the output path: they save the user's settings.xml just before they
+// convert, and the server reads it. The stand-in takes from it the Flash version, the frame rate, the
+// background colour and Compressed (a CWS file); the preloader, JPEG quality, single SWF per page, the player
+// style and the cover pages are the renderer's work on page content, which the stand-in does not draw.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -68,8 +72,10 @@ namespace CONVERT2FLASHLib {
                 throw new COMException("There is no active document to convert.");
             }
             int pages = CountPages(activeDocument);
+            XmlDocument settings = ReadSettings();
             FileStream swf = new FileStream(outputFileName, FileMode.Create);
             output = swf;
+            MemoryStream movie = new MemoryStream();   // all that follows the first 8 bytes of the file
 
             List<Action> steps = new List<Action>();
             steps.Add(delegate { if (OnInfoReadStart != null) OnInfoReadStart(pages); });
@@ -80,19 +86,20 @@ namespace CONVERT2FLASHLib {
             }
             steps.Add(delegate { if (OnInfoReadEnd != null) OnInfoReadEnd(); });
             steps.Add(delegate {
-                WriteHeader(swf, pages);
+                WriteHeader(movie, pages, settings);
                 if (OnConversionStart != null) OnConversionStart(pages);
             });
             for (int page = 1; page <= pages; page++) {
                 int done = page * 100 / pages;
                 string msg = "Page " + page + " of " + pages;
                 steps.Add(delegate {
-                    swf.Write(new byte[] { 0x40, 0x00 }, 0, 2);   // ShowFrame
+                    movie.Write(new byte[] { 0x40, 0x00 }, 0, 2);   // ShowFrame
                     if (OnConversionProgress != null) OnConversionProgress(msg, done);
                 });
             }
             steps.Add(delegate {
-                swf.Write(new byte[] { 0x00, 0x00 }, 0, 2);   // End
+                movie.Write(new byte[] { 0x00, 0x00 }, 0, 2);   // End
+                WriteFile(swf, movie, settings);
                 swf.Close();
                 output = null;
                 if (OnConversionEnd != null) OnConversionEnd();
@@ -139,16 +146,54 @@ namespace CONVERT2FLASHLib {
             }
         }
 
-        private static void WriteHeader(Stream swf, int pages) {
-            int length = 8 + pageRect.Length + 4 + 5 + 2 * pages + 2;
-            BinaryWriter w = new BinaryWriter(swf);
-            w.Write(new byte[] { (byte)'F', (byte)'W', (byte)'S', 8 });
-            w.Write((uint)length);
+        // The user's settings as the forms have just saved them, or null before the first conversion.
+        private static XmlDocument ReadSettings() {
+            string file = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\WordFlashPoint\settings.xml";
+            if (!File.Exists(file)) return null;
+            XmlDocument settings = new XmlDocument();
+            settings.Load(file);
+            return settings;
+        }
+
+        private static int Setting(XmlDocument settings, string name, int otherwise) {
+            return settings == null ? otherwise : int.Parse(settings.GetElementsByTagName(name)[0].InnerText);
+        }
+
+        private static bool Compressed(XmlDocument settings) {
+            return settings != null && bool.Parse(settings.GetElementsByTagName("compressed")[0].InnerText);
+        }
+
+        private static void WriteHeader(Stream movie, int pages, XmlDocument settings) {
+            int color = Setting(settings, "backgroundColor", 0xFFFFFF);   // the hex digits b g r: red is the low byte
+            BinaryWriter w = new BinaryWriter(movie);
             w.Write(pageRect);
-            w.Write((ushort)(24 << 8));     // frame rate, 8.8 fixed
+            w.Write((ushort)(Setting(settings, "frameRate", 24) << 8));   // frame rate, 8.8 fixed
             w.Write((ushort)pages);         // frame count
-            w.Write((ushort)((9 << 6) | 3)); // SetBackgroundColor, white
-            w.Write(new byte[] { 0xFF, 0xFF, 0xFF });
+            w.Write((ushort)((9 << 6) | 3)); // SetBackgroundColor, RGB
+            w.Write(new byte[] { (byte)color, (byte)(color >> 8), (byte)(color >> 16) });
+            w.Flush();
+        }
+
+        // FWS: the movie as it is; CWS: the movie as a zlib stream. Both give the uncompressed length.
+        private static void WriteFile(Stream swf, MemoryStream movie, XmlDocument settings) {
+            bool compressed = Compressed(settings);
+            BinaryWriter w = new BinaryWriter(swf);
+            w.Write(new byte[] { (byte)(compressed ? 'C' : 'F'), (byte)'W', (byte)'S', (byte)Setting(settings, "flashVersion", 8) });
+            w.Write((uint)(8 + movie.Length));
+            if (!compressed) {
+                movie.WriteTo(swf);
+                return;
+            }
+            w.Write(new byte[] { 0x78, 0x9C });   // zlib header: deflate, default compression
+            using (DeflateStream deflate = new DeflateStream(swf, CompressionMode.Compress, true)) {
+                movie.WriteTo(deflate);
+            }
+            uint a = 1, b = 0;   // Adler-32 of the movie, big-endian
+            foreach (byte c in movie.ToArray()) {
+                a = (a + c) % 65521;
+                b = (b + a) % 65521;
+            }
+            w.Write(new byte[] { (byte)(b >> 8), (byte)b, (byte)(a >> 8), (byte)a });
             w.Flush();
         }
     }

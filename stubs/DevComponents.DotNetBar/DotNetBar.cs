@@ -131,6 +131,35 @@ namespace DevComponents.Editors
             set { base.Value = value; }
         }
 
+        // Only a number within MinValue..MaxValue is handed out: a typed text is checked when the user leaves
+        // the box or the form reads Text.
+        public override string Text
+        {
+            get
+            {
+                CheckText();
+                return base.Text;
+            }
+            set { base.Text = value; }
+        }
+
+        protected override void OnLeave(System.EventArgs e)
+        {
+            CheckText();
+            base.OnLeave(e);
+        }
+
+        private void CheckText()
+        {
+            if (checking) return;
+            checking = true;
+            int typed;
+            if (int.TryParse(base.Text, out typed)) Value = System.Math.Max(MinValue, System.Math.Min(MaxValue, typed));
+            if (base.Text != Value.ToString()) base.Text = Value.ToString();
+            checking = false;
+        }
+        private bool checking;
+
         public bool ShowUpDown
         {
             get { return showUpDown; }

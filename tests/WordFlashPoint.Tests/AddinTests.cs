@@ -62,10 +62,10 @@ namespace WordFlashPoint.Tests
         public void ConvertWritesTheNamedSwfInItsOwnFolderIfAskedAndAsksBeforeReplacingIt()
         {
             UI.Click(ReadyToConvert("chapter", false), "convertButton");
-            Assert.Equal(4, UI.SwfFrames(Path.Combine(folder, "chapter.swf")));
+            Assert.EndsWith("4 frames", UI.Swf(Path.Combine(folder, "chapter.swf")));
 
             UI.Click(ReadyToConvert("chapter", true), "convertButton");
-            Assert.Equal(4, UI.SwfFrames(Path.Combine(folder, "chapter", "chapter.swf")));
+            Assert.EndsWith("4 frames", UI.Swf(Path.Combine(folder, "chapter", "chapter.swf")));
             Assert.Equal(new[] { "ConversionProgressForm", "ConversionProgressForm" }, dialogs.Seen);
 
             dialogs.Answer = DialogResult.No;
@@ -91,6 +91,7 @@ namespace WordFlashPoint.Tests
             UI.Get<ComboBox>(form, "flashVersionComboBox").SelectedIndex = 0;
             UI.Get<CheckBox>(form, "addPreloaderCheckBox").Checked = false;
             UI.Click(form, "convertButton");
+            Assert.StartsWith("CWS 6,", UI.Swf(Path.Combine(folder, "notes", "notes.swf")));
 
             Restart();
             form = Show(new Addin.convertForm());

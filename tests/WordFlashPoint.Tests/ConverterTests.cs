@@ -152,8 +152,8 @@ namespace WordFlashPoint.Tests
             UI.Click(form, "convertButton");
 
             Assert.Equal(new[] { "ConversionProgressForm", "CongratulationForm" }, dialogs.Seen);
-            Assert.Equal(3, UI.SwfFrames(Path.Combine(output, "report.swf")));
-            Assert.Equal(1, UI.SwfFrames(Path.Combine(output, "letter.swf")));
+            Assert.Equal("CWS 8, 24 fps, FFFFFF, 3 frames", UI.Swf(Path.Combine(output, "report.swf")));
+            Assert.Equal("CWS 8, 24 fps, FFFFFF, 1 frames", UI.Swf(Path.Combine(output, "letter.swf")));
             Assert.Contains("<outputPath>" + output + "</outputPath>", File.ReadAllText(userSettings));
         }
 
@@ -188,7 +188,7 @@ namespace WordFlashPoint.Tests
 
             dialogs.Answer = DialogResult.Yes;
             UI.Click(form, "convertButton");
-            Assert.Equal(2, UI.SwfFrames(swf));
+            Assert.EndsWith("2 frames", UI.Swf(swf));
         }
 
         [Fact]
@@ -220,7 +220,9 @@ namespace WordFlashPoint.Tests
         public void WhatWasChosenBeforeConvertIsThereAtTheNextStart()
         {
             string report = UI.Docx(folder, "report.docx", 1);
+            string cover = Path.Combine(folder, "cover.jpg");
             string back = Path.Combine(folder, "back.jpg");
+            File.WriteAllText(cover, "");
             File.WriteAllText(back, "");
             convertForm form = ListDocuments(folder, report);
             UI.Get<ComboBox>(form, "flashVersionComboBox").SelectedIndex = 1;
@@ -228,12 +230,15 @@ namespace WordFlashPoint.Tests
             UI.Get<ColorButton.ColorButton>(form, "backgroundColorButton").Color = Color.FromArgb(255, 0, 0);
             UI.Get<Control>(form, "JPEGQualityIntegerInput").Text = "55";
             UI.Get<CheckBox>(form, "addPreloaderCheckBox").Checked = false;
-            UI.Get<CheckBox>(form, "compressedCheckBox").Checked = true;
-            UI.Get<RadioButton>(form, "radio_cover_doc").Checked = true;
+            UI.Get<CheckBox>(form, "compressedCheckBox").Checked = false;
+            UI.Get<RadioButton>(form, "radio_cover_image").Checked = true;
+            dialogs.Pick = Quoted(cover);
+            UI.Click(form, "button_cover_img");
             dialogs.Pick = Quoted(back);
             UI.Click(form, "button_back_img");
             UI.Click(form, "convertButton");
             form.Dispose();
+            Assert.Equal("FWS 7, 15 fps, FF0000, 1 frames", UI.Swf(Path.Combine(folder, "report.swf")));
 
             Restart();
             form = Show(new convertForm());
@@ -244,8 +249,9 @@ namespace WordFlashPoint.Tests
             Assert.Equal(Color.FromArgb(255, 0, 0), UI.Get<ColorButton.ColorButton>(form, "backgroundColorButton").Color);
             Assert.Equal("55", UI.Get<Control>(form, "JPEGQualityIntegerInput").Text);
             Assert.False(UI.Get<CheckBox>(form, "addPreloaderCheckBox").Checked);
-            Assert.True(UI.Get<CheckBox>(form, "compressedCheckBox").Checked);
-            Assert.True(UI.Get<RadioButton>(form, "radio_cover_doc").Checked);
+            Assert.False(UI.Get<CheckBox>(form, "compressedCheckBox").Checked);
+            Assert.True(UI.Get<RadioButton>(form, "radio_cover_image").Checked);
+            Assert.Equal(cover, UI.Get<TextBox>(form, "textBox_Cover_image").Text);
             Assert.Equal(back, UI.Get<TextBox>(form, "textBox_Back_image").Text);
         }
 

@@ -60,14 +60,27 @@ namespace WordFlashPoint.Tests
             return path;
         }
 
-        // The frame count of a .swf file, after checking its signature and length.
-        public static int SwfFrames(string path)
+        // A .swf file's signature, version, frame rate, background colour and frame count, after checking its length.
+        public static string Swf(string path)
         {
             byte[] swf = File.ReadAllBytes(path);
-            Xunit.Assert.Equal("FWS", Encoding.ASCII.GetString(swf, 0, 3));
-            Xunit.Assert.Equal(swf.Length, BitConverter.ToInt32(swf, 4));
-            int rectBytes = (5 + 4 * (swf[8] >> 3) + 7) / 8;
-            return BitConverter.ToUInt16(swf, 8 + rectBytes + 2);
+            MemoryStream movie = new MemoryStream();
+            string signature = Encoding.ASCII.GetString(swf, 0, 3);
+            if (signature == "CWS")
+            {
+                using (DeflateStream zlib = new DeflateStream(new MemoryStream(swf, 10, swf.Length - 10), CompressionMode.Decompress))
+                    zlib.CopyTo(movie);
+            }
+            else
+            {
+                Xunit.Assert.Equal("FWS", signature);
+                movie.Write(swf, 8, swf.Length - 8);
+            }
+            byte[] m = movie.ToArray();
+            Xunit.Assert.Equal(8 + m.Length, BitConverter.ToInt32(swf, 4));
+            int rectBytes = (5 + 4 * (m[0] >> 3) + 7) / 8;
+            return string.Format("{0} {1}, {2} fps, {3:X2}{4:X2}{5:X2}, {6} frames", signature, swf[3], m[rectBytes + 1],
+                m[rectBytes + 6], m[rectBytes + 7], m[rectBytes + 8], BitConverter.ToUInt16(m, rectBytes + 2));
         }
     }
 

@@ -92,6 +92,8 @@ namespace  WordFlashPoint
             compressedCheckBox.Checked = CConvertOptions.Settings.Compressed;
             radio_cover_doc.Checked = CConvertOptions.Settings.coverPageAsDoc;
             radio_cover_image.Checked = CConvertOptions.Settings.coverPageAsImage;
+            CoverPageImageName = CConvertOptions.General.CoverPageImage;
+            textBox_Cover_image.Text = CoverPageImageName;
             BackPageImageName = CConvertOptions.General.BackPageImage;
             textBox_Back_image.Text = BackPageImageName;
 
@@ -432,6 +434,9 @@ namespace  WordFlashPoint
 
                 xmlNodeList = xmlDoc.GetElementsByTagName("coverPageAsImage");
                 xmlNodeList[0].InnerText = CConvertOptions.Settings.coverPageAsImage.ToString();
+
+                xmlNodeList = xmlDoc.GetElementsByTagName("coverPageImage");
+                xmlNodeList[0].InnerText = CConvertOptions.General.CoverPageImage;
 
                 xmlNodeList = xmlDoc.GetElementsByTagName("backPageImage");
                 xmlNodeList[0].InnerText = CConvertOptions.General.BackPageImage;
