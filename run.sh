@@ -31,7 +31,7 @@ case "$1" in
     HOME=$tmp timeout 900 mono "$runner" "$tests/WordFlashPoint.Tests.dll" -noappdomain -parallel none;;
   example)
     install "$PWD/examples/WordFlashPointHost/bin/Debug/net48"
-    exec mono "$PWD/examples/WordFlashPointHost/bin/Debug/net48/WordFlashPointHost.exe" "$2";;
+    exec mono "$PWD/examples/WordFlashPointHost/bin/Debug/net48/WordFlashPointHost.exe" "${@:2}";;
   *)
     install "$PWD/003_SourceCode/bin/Debug/net48"
     exec mono "$PWD/003_SourceCode/bin/Debug/net48/WordFlashPoint.exe";;

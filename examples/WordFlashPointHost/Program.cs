@@ -13,6 +13,11 @@ namespace WordFlashPoint
         static void Main(string[] args)
         {
             Application.EnableVisualStyles();
+            if (args.Length == 0)
+            {
+                MessageBox.Show("Usage: WordFlashPointHost DOCUMENT", "WordFlashPoint", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
             new Word2flashClass().OpenDocument(args[0], 1);
             new WordFlashPointPlugin().ConvertDocument();
         }

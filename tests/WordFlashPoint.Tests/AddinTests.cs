@@ -76,12 +76,19 @@ namespace WordFlashPoint.Tests
         }
 
         [Fact]
-        public void CancelInTheProgressDialogStopsTheConversion()
+        public void CancelOrTheCloseBoxInTheProgressDialogStopsTheConversion()
         {
+            string swf = Path.Combine(folder, "chapter.swf");
             dialogs.CancelConversion = true;
             UI.Click(ReadyToConvert("chapter", false), "convertButton");
             Assert.Equal(new[] { "ConversionProgressForm" }, dialogs.Seen);
-            Assert.False(File.Exists(Path.Combine(folder, "chapter.swf")));
+            Assert.False(File.Exists(swf));
+
+            dialogs.CancelConversion = false;
+            dialogs.CloseConversion = true;
+            UI.Click(ReadyToConvert("chapter", false), "convertButton");
+            UI.Pump(() => !File.Exists(swf));
+            Assert.False(File.Exists(swf));
         }
 
         [Fact]

@@ -192,16 +192,23 @@ namespace WordFlashPoint.Tests
         }
 
         [Fact]
-        public void CancelInTheProgressDialogStopsTheConversion()
+        public void CancelOrTheCloseBoxInTheProgressDialogStopsTheConversion()
         {
             string report = UI.Docx(folder, "report.docx", 5);
+            string swf = Path.Combine(folder, "report.swf");
             convertForm form = ListDocuments(folder, report);
             dialogs.CancelConversion = true;
 
             UI.Click(form, "convertButton");
 
             Assert.Equal(new[] { "ConversionProgressForm" }, dialogs.Seen);
-            Assert.False(File.Exists(Path.Combine(folder, "report.swf")));
+            Assert.False(File.Exists(swf));
+
+            dialogs.CancelConversion = false;
+            dialogs.CloseConversion = true;
+            UI.Click(form, "convertButton");
+            UI.Pump(() => !File.Exists(swf));
+            Assert.False(File.Exists(swf));
         }
 
         [Fact]

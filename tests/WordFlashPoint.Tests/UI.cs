@@ -91,6 +91,7 @@ namespace WordFlashPoint.Tests
         public DialogResult Answer = DialogResult.OK;
         public string Pick;                 // the files or folder a file or folder dialog picks; null cancels
         public bool CancelConversion;
+        public bool CloseConversion;        // closes the progress dialog as its title bar's close box does
         public bool DontShowAgain;
         public Action<Form> Inspect;        // what a test does with the add-in's dialog
         private readonly HashSet<Form> handled = new HashSet<Form>();
@@ -123,6 +124,10 @@ namespace WordFlashPoint.Tests
                 else if (kind == "ConversionProgressForm" && CancelConversion)
                 {
                     UI.Click(form, "cancelButton");
+                }
+                else if (kind == "ConversionProgressForm" && CloseConversion)
+                {
+                    form.Close();
                 }
                 else if (kind == "convertForm" && Inspect != null)
                 {

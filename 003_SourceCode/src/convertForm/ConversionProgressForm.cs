@@ -72,6 +72,7 @@ namespace WordFlashPoint
 			w2f.OnConversionProgress += new _IWord2flashEvents_OnConversionProgressEventHandler(w2f_OnConversionProgress);
 			w2f.OnConversionEnd += new _IWord2flashEvents_OnConversionEndEventHandler(w2f_OnConversionEnd);
 			w2f.OpenApplication();
+			bcont = true;
 			convertDoc();
 		}
 
@@ -98,12 +99,14 @@ namespace WordFlashPoint
 			catch(Exception e)
 			{
 				MessageBox.Show(e.Message,this.ProductName,MessageBoxButtons.OK,MessageBoxIcon.Stop);
+				bcont = false;
 				w2f.CloseApplication();
 				this.DialogResult = DialogResult.Cancel;
 			}
 		}
 		private void closeConversion()
 		{
+			bcont = false;
 			w2f.CancelConversion();
 			try
 			{
@@ -215,6 +218,7 @@ namespace WordFlashPoint
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "WordFlashPoint";
 			this.Load += new EventHandler(ConversionProgressForm_Load);
+			this.FormClosed += new FormClosedEventHandler(ConversionProgressForm_FormClosed);
 			this.ResumeLayout(false);
 
 		}
@@ -225,6 +229,18 @@ namespace WordFlashPoint
 		{
 			closeConversion();
 			this.DialogResult = DialogResult.Cancel;
+		}
+
+		// The title bar's close box stops the conversion as Cancel does; then the converter's events are let go.
+		private void ConversionProgressForm_FormClosed(object sender, FormClosedEventArgs e)
+		{
+			if (bcont)
+			{
+				closeConversion();
+			}
+			w2f.OnInfoReadStart -= new _IWord2flashEvents_OnInfoReadStartEventHandler(w2f_OnInfoReadStart);
+			w2f.OnConversionProgress -= new _IWord2flashEvents_OnConversionProgressEventHandler(w2f_OnConversionProgress);
+			w2f.OnConversionEnd -= new _IWord2flashEvents_OnConversionEndEventHandler(w2f_OnConversionEnd);
 		}
 
 		#endregion

@@ -22,7 +22,7 @@ namespace WordFlashPoint
 	{
 		private short flashVersion;
 		private short frameRate;
-		private int backgroundColor;
+		private int backgroundColor = 0xFFFFFF;
 		private int JpegQuality;
 		private bool addPreloader;
 		private bool compressed;

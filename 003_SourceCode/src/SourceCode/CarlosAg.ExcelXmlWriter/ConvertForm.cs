@@ -77,7 +77,7 @@ namespace  WordFlashPoint
             flashVersionComboBox.Text = CConvertOptions.Settings.FlashVersion.ToString();
             frameRateComboBox.Text = CConvertOptions.Settings.FrameRate.ToString();
 
-            String backgroundColorString = CConvertOptions.Settings.BackgroundColor != 0 ? CConvertOptions.Settings.BackgroundColor.ToString("X") : "ffffff";
+            String backgroundColorString = CConvertOptions.Settings.BackgroundColor.ToString("X");
 
             for (int i = backgroundColorString.Length; i < 6; i++)
                 backgroundColorString = "0" + backgroundColorString;
@@ -178,6 +178,7 @@ namespace  WordFlashPoint
         {
             String path = playersFolder + @"\" + outputFormatListBox.SelectedItem + @"\" + outputFormatListBox.SelectedItem + ".jpg";
 
+            System.Drawing.Image previous = OutputFormatPictureBox.Image;
             if (File.Exists(path))
             {
                 System.Drawing.Image i = System.Drawing.Image.FromFile(path);
@@ -186,6 +187,10 @@ namespace  WordFlashPoint
             else
             {
                 OutputFormatPictureBox.Image = null;
+            }
+            if (previous != null)
+            {
+                previous.Dispose();
             }
         }
 

@@ -14,6 +14,7 @@ namespace WordFlashPoint
 		private DevComponents.DotNetBar.ButtonX cancelButton;
 		private DevComponents.DotNetBar.Controls.ProgressBarX conversionProgressBar;
 		private DevComponents.DotNetBar.LabelX labelX1;
+		private bool converting;
 
 		public ConversionProgressForm()
 		{
@@ -66,6 +67,7 @@ namespace WordFlashPoint
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "WordFlashPoint";
 			this.Load += new EventHandler(ConversionProgressForm_Load);
+			this.FormClosed += new FormClosedEventHandler(ConversionProgressForm_FormClosed);
 			this.ResumeLayout(false);
 		}
 
@@ -88,6 +90,7 @@ namespace WordFlashPoint
 			{
 				Directory.CreateDirectory(outputFolder);
 				w2f.ConvertActiveDocument(outputFolder + @"\" + CConvertOptions.General.OutputFileName + ".swf");
+				converting = true;
 			}
 			catch (Exception error)
 			{
@@ -112,13 +115,27 @@ namespace WordFlashPoint
 
 		private void w2f_OnConversionEnd()
 		{
+			converting = false;
 			this.DialogResult = DialogResult.OK;
 		}
 
 		private void cancelButton_Click(object sender, EventArgs e)
 		{
+			converting = false;
 			w2f.CancelConversion();
 			this.DialogResult = DialogResult.Cancel;
+		}
+
+		// The title bar's close box stops the conversion as Cancel does; then the converter's events are let go.
+		private void ConversionProgressForm_FormClosed(object sender, FormClosedEventArgs e)
+		{
+			if (converting)
+			{
+				w2f.CancelConversion();
+			}
+			w2f.OnInfoReadStart -= new _IWord2flashEvents_OnInfoReadStartEventHandler(w2f_OnInfoReadStart);
+			w2f.OnConversionProgress -= new _IWord2flashEvents_OnConversionProgressEventHandler(w2f_OnConversionProgress);
+			w2f.OnConversionEnd -= new _IWord2flashEvents_OnConversionEndEventHandler(w2f_OnConversionEnd);
 		}
 
 		#endregion

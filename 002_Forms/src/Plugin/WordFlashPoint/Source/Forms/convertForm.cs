@@ -827,7 +827,7 @@ namespace WordFlashPoint
             frameRateComboBox.Text = CConvertOptions.Settings.FrameRate.ToString();
 
             int r,g,b;
-            string temp = (CConvertOptions.Settings.BackgroundColor == 0) ? "ffffff" : CConvertOptions.Settings.BackgroundColor.ToString("X");
+            string temp = CConvertOptions.Settings.BackgroundColor.ToString("X");
             for (int i = temp.Length; i < 6; i++)
             {
                 temp = "0" + temp;
@@ -858,6 +858,7 @@ namespace WordFlashPoint
         private void outputFormatListBox_SelectedValueChanged(object sender, System.EventArgs e)
         {
             string previewImage = playersFolder + "\\" + outputFormatListBox.SelectedItem + "\\" + outputFormatListBox.SelectedItem + ".jpg";
+            System.Drawing.Image previous = OutputFormatPictureBox.Image;
             if (File.Exists(previewImage))
             { 
                 System.Drawing.Image img = System.Drawing.Image.FromFile(previewImage);
@@ -866,6 +867,10 @@ namespace WordFlashPoint
             else
             {
                 OutputFormatPictureBox.Image = null;
+            }
+            if (previous != null)
+            {
+                previous.Dispose();
             }
         }
 
