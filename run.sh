@@ -33,6 +33,6 @@ case "$1" in
     install "$PWD/examples/WordFlashPointHost/bin/Debug/net48"
     exec mono "$PWD/examples/WordFlashPointHost/bin/Debug/net48/WordFlashPointHost.exe" "${@:2}";;
   *)
-    install "$PWD/003_SourceCode/bin/Debug/net48"
-    exec mono "$PWD/003_SourceCode/bin/Debug/net48/WordFlashPoint.exe";;
+    install "$PWD/WordFlashPoint/bin/Debug/net48"
+    exec mono "$PWD/WordFlashPoint/bin/Debug/net48/WordFlashPoint.exe";;
 esac
