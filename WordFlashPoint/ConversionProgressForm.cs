@@ -34,7 +34,7 @@ namespace WordFlashPoint
 		private DevComponents.DotNetBar.ButtonX cancelButton;
 		private DevComponents.DotNetBar.Controls.ProgressBarX singleConversionProgressBar;
 		private DevComponents.DotNetBar.Controls.ProgressBarX totalConversionProgressBar;
-		private bool bcont;
+		private bool converting;
 		private DevComponents.DotNetBar.LabelX labelX2;
 		private DevComponents.DotNetBar.LabelX labelX1;
 		#endregion
@@ -72,7 +72,7 @@ namespace WordFlashPoint
 			w2f.OnConversionProgress += new _IWord2flashEvents_OnConversionProgressEventHandler(w2f_OnConversionProgress);
 			w2f.OnConversionEnd += new _IWord2flashEvents_OnConversionEndEventHandler(w2f_OnConversionEnd);
 			w2f.OpenApplication();
-			bcont = true;
+			converting = true;
 			convertDoc();
 		}
 
@@ -99,14 +99,14 @@ namespace WordFlashPoint
 			catch(Exception e)
 			{
 				MessageBox.Show(e.Message,this.ProductName,MessageBoxButtons.OK,MessageBoxIcon.Stop);
-				bcont = false;
+				converting = false;
 				w2f.CloseApplication();
 				this.DialogResult = DialogResult.Cancel;
 			}
 		}
 		private void closeConversion()
 		{
-			bcont = false;
+			converting = false;
 			w2f.CancelConversion();
 			try
 			{
@@ -234,7 +234,7 @@ namespace WordFlashPoint
 		// The title bar's close box stops the conversion as Cancel does; then the converter's events are let go.
 		private void ConversionProgressForm_FormClosed(object sender, FormClosedEventArgs e)
 		{
-			if (bcont)
+			if (converting)
 			{
 				closeConversion();
 			}
