@@ -32,14 +32,14 @@ namespace  WordFlashPoint
             playersFolder = installFolder + @"\Players";
             defaultSettingsXML = installFolder + @"\settings.xml";
 
-            String pathtextBoxx = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\" + this.ProductName;
+            String settingsFolder = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\" + this.ProductName;
             
-            if (!Directory.Exists(pathtextBoxx))
+            if (!Directory.Exists(settingsFolder))
             {
-                Directory.CreateDirectory(pathtextBoxx);
+                Directory.CreateDirectory(settingsFolder);
             }
 
-            userSettingsXML = pathtextBoxx + @"\" + "settings.xml";
+            userSettingsXML = settingsFolder + @"\" + "settings.xml";
         }
 
 
