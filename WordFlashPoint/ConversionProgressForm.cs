@@ -41,10 +41,10 @@ namespace WordFlashPoint
 
 		#region Window state
 
-		private delegate void closeConversionDeligate();
-		private delegate void initSingleConversionProrgressBarDeligate();
-		private delegate void updateSingleConversionProgressbarDeligate(int  progress);
-		private delegate void updateTotalConversionProgressbarDeligate();
+		private delegate void closeConversionDelegate();
+		private delegate void initSingleConversionProgressBarDelegate();
+		private delegate void updateSingleConversionProgressbarDelegate(int  progress);
+		private delegate void updateTotalConversionProgressbarDelegate();
 
 		private void updateTotalConversionProgressbar()
 		{
@@ -120,18 +120,18 @@ namespace WordFlashPoint
 		#region w2f Event Handleing
 		private void w2f_OnInfoReadStart(int PageCount)
 		{
-			this.Invoke(new initSingleConversionProrgressBarDeligate(initSingleConversionProgressBar));
+			this.Invoke(new initSingleConversionProgressBarDelegate(initSingleConversionProgressBar));
 		}
 
 		private void w2f_OnConversionProgress(string msg, int Progress)
 		{
-			this.Invoke(new updateSingleConversionProgressbarDeligate(this.updateSingleConversionProgressbar), new object [] {Progress});		
+			this.Invoke(new updateSingleConversionProgressbarDelegate(this.updateSingleConversionProgressbar), new object [] {Progress});		
 		}
 
 		private void w2f_OnConversionEnd()
 		{
 			w2f.CloseDocument();
-			this.Invoke(new updateTotalConversionProgressbarDeligate(updateTotalConversionProgressbar));
+			this.Invoke(new updateTotalConversionProgressbarDelegate(updateTotalConversionProgressbar));
 			
 			if( --docsCount > 0)
 			{
@@ -139,7 +139,7 @@ namespace WordFlashPoint
 			}
 			else
 			{
-				this.Invoke(new closeConversionDeligate(closeConversion));
+				this.Invoke(new closeConversionDelegate(closeConversion));
 				this.DialogResult = DialogResult.OK;
 			}
 
