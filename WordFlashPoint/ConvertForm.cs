@@ -263,7 +263,7 @@ namespace  WordFlashPoint
 
             String red = backgroundColorButton.Color.R.ToString("x").Length >= 2 ? backgroundColorButton.Color.R.ToString("x") : "0" + backgroundColorButton.Color.R.ToString("x");
             String green = backgroundColorButton.Color.G.ToString("x").Length >= 2 ? backgroundColorButton.Color.G.ToString("x") : "0" + backgroundColorButton.Color.G.ToString("x");
-            String blue = backgroundColorButton.Color.B.ToString("x").Length >= 2 ? backgroundColorButton.Color.B.ToString("x") : "0" + backgroundColorButton.Color.B.ToString("x"); ;
+            String blue = backgroundColorButton.Color.B.ToString("x").Length >= 2 ? backgroundColorButton.Color.B.ToString("x") : "0" + backgroundColorButton.Color.B.ToString("x");
 
             CConvertOptions.Settings.BackgroundColor = Int32.Parse(blue + green + red, System.Globalization.NumberStyles.HexNumber);
 

@@ -935,7 +935,6 @@ namespace WordFlashPoint
             string r;
             string g;
             string b;
-            Color backgroundClobor = backgroundColorButton.Color;
             r = (backgroundColorButton.Color.R.ToString("x").Length >= 2) ? backgroundColorButton.Color.R.ToString("x"): "0" + backgroundColorButton.Color.R.ToString("x");
             g = (backgroundColorButton.Color.G.ToString("x").Length >= 2) ? backgroundColorButton.Color.G.ToString("x") : "0" + backgroundColorButton.Color.G.ToString("x");
             b = (backgroundColorButton.Color.B.ToString("x").Length >= 2) ? backgroundColorButton.Color.B.ToString("x") : "0" + backgroundColorButton.Color.B.ToString("x");
