@@ -827,14 +827,14 @@ namespace WordFlashPoint
             frameRateComboBox.Text = CConvertOptions.Settings.FrameRate.ToString();
 
             int r,g,b;
-            string temp = CConvertOptions.Settings.BackgroundColor.ToString("X");
-            for (int i = temp.Length; i < 6; i++)
+            string backgroundColorString = CConvertOptions.Settings.BackgroundColor.ToString("X");
+            for (int i = backgroundColorString.Length; i < 6; i++)
             {
-                temp = "0" + temp;
+                backgroundColorString = "0" + backgroundColorString;
             }
-            r = int.Parse(temp.Substring(4, 2), System.Globalization.NumberStyles.HexNumber);
-            g = int.Parse(temp.Substring(2, 2), System.Globalization.NumberStyles.HexNumber);
-            b = int.Parse(temp.Substring(0, 2), System.Globalization.NumberStyles.HexNumber);
+            r = int.Parse(backgroundColorString.Substring(4, 2), System.Globalization.NumberStyles.HexNumber);
+            g = int.Parse(backgroundColorString.Substring(2, 2), System.Globalization.NumberStyles.HexNumber);
+            b = int.Parse(backgroundColorString.Substring(0, 2), System.Globalization.NumberStyles.HexNumber);
             backgroundColorButton.Color = Color.FromArgb(r, g, b);
             JPEGQualityIntegerInput.Text = CConvertOptions.Settings.JPEGQuality.ToString();
             addPreloaderCheckBox.Checked = CConvertOptions.Settings.AddPreloader;
