@@ -90,8 +90,8 @@ namespace  WordFlashPoint
             JPEGQualityIntegerInput.Text = CConvertOptions.Settings.JPEGQuality.ToString();
             addPreloaderCheckBox.Checked = CConvertOptions.Settings.AddPreloader;
             compressedCheckBox.Checked = CConvertOptions.Settings.Compressed;
-            radio_cover_doc.Checked = CConvertOptions.Settings.coverPageAsDoc;
-            radio_cover_image.Checked = CConvertOptions.Settings.coverPageAsImage;
+            radio_cover_doc.Checked = CConvertOptions.Settings.CoverPageAsDoc;
+            radio_cover_image.Checked = CConvertOptions.Settings.CoverPageAsImage;
             CoverPageImageName = CConvertOptions.General.CoverPageImage;
             textBox_Cover_image.Text = CoverPageImageName;
             BackPageImageName = CConvertOptions.General.BackPageImage;
@@ -272,8 +272,8 @@ namespace  WordFlashPoint
             CConvertOptions.Settings.AddPreloader = addPreloaderCheckBox.Checked;
             CConvertOptions.Settings.Compressed = compressedCheckBox.Checked;
 
-            CConvertOptions.Settings.coverPageAsDoc = radio_cover_doc.Checked;
-            CConvertOptions.Settings.coverPageAsImage = radio_cover_image.Checked;
+            CConvertOptions.Settings.CoverPageAsDoc = radio_cover_doc.Checked;
+            CConvertOptions.Settings.CoverPageAsImage = radio_cover_image.Checked;
             CConvertOptions.General.BackPageImage = BackPageImageName;
             CConvertOptions.General.CoverPageImage = CoverPageImageName;
 
@@ -435,10 +435,10 @@ namespace  WordFlashPoint
                 xmlNodeList[0].InnerText = CConvertOptions.Settings.Compressed.ToString();
 
                 xmlNodeList = xmlDoc.GetElementsByTagName("coverPageAsDoc");
-                xmlNodeList[0].InnerText = CConvertOptions.Settings.coverPageAsDoc.ToString();
+                xmlNodeList[0].InnerText = CConvertOptions.Settings.CoverPageAsDoc.ToString();
 
                 xmlNodeList = xmlDoc.GetElementsByTagName("coverPageAsImage");
-                xmlNodeList[0].InnerText = CConvertOptions.Settings.coverPageAsImage.ToString();
+                xmlNodeList[0].InnerText = CConvertOptions.Settings.CoverPageAsImage.ToString();
 
                 xmlNodeList = xmlDoc.GetElementsByTagName("coverPageImage");
                 xmlNodeList[0].InnerText = CConvertOptions.General.CoverPageImage;
@@ -525,10 +525,10 @@ namespace  WordFlashPoint
                 CConvertOptions.Settings.Compressed = bool.Parse(xmlNodeList[0].InnerText);
 
                 xmlNodeList = xmlDoc.GetElementsByTagName("coverPageAsDoc");
-                CConvertOptions.Settings.coverPageAsDoc = bool.Parse(xmlNodeList[0].InnerText);
+                CConvertOptions.Settings.CoverPageAsDoc = bool.Parse(xmlNodeList[0].InnerText);
 
                 xmlNodeList = xmlDoc.GetElementsByTagName("coverPageAsImage");
-                CConvertOptions.Settings.coverPageAsImage = bool.Parse(xmlNodeList[0].InnerText);
+                CConvertOptions.Settings.CoverPageAsImage = bool.Parse(xmlNodeList[0].InnerText);
 
 
                 xmlNodeList = xmlDoc.GetElementsByTagName("coverPageImage");

@@ -23,11 +23,11 @@ namespace WordFlashPoint
 		private short flashVersion;
 		private short frameRate;
 		private int backgroundColor = 0xFFFFFF;
-		private int JpegQuality;
+		private int jpegQuality;
 		private bool addPreloader;
 		private bool compressed;
-		private bool CoverPageAsDoc;
-		private bool CoverPageAsImage;
+		private bool coverPageAsDoc;
+		private bool coverPageAsImage;
 		
 		public short FlashVersion
 		{
@@ -46,8 +46,8 @@ namespace WordFlashPoint
 		}
 		public int JPEGQuality
 		{
-			set {JpegQuality = value;}
-			get{return JpegQuality;}
+			set {jpegQuality = value;}
+			get{return jpegQuality;}
 		}
 		
 		public bool AddPreloader
@@ -60,15 +60,15 @@ namespace WordFlashPoint
 			get{return compressed;}
 			set{compressed = value;}
 		}
-		public bool coverPageAsDoc
+		public bool CoverPageAsDoc
 		{
-			get{return CoverPageAsDoc;}
-			set{CoverPageAsDoc = value;}
+			get{return coverPageAsDoc;}
+			set{coverPageAsDoc = value;}
 		}
-		public bool coverPageAsImage
+		public bool CoverPageAsImage
 		{
-			get{return CoverPageAsImage;}
-			set{CoverPageAsImage = value;}
+			get{return coverPageAsImage;}
+			set{coverPageAsImage = value;}
 		}
 	}
 	internal class CGeneral
