@@ -108,7 +108,7 @@ namespace CONVERT2FLASHLib {
     
     [ComImport()]
     [Guid("5DBBAFD6-11B2-4B8F-99B9-753169B4BEBE")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IWord2flash {
         
         [DispId(3)]
@@ -142,7 +142,7 @@ namespace CONVERT2FLASHLib {
     public interface Word2flash : IWord2flash, _IWord2flashEvents_Event {
     }
     
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _IWord2flashEvents_Event {
         
@@ -169,8 +169,8 @@ namespace CONVERT2FLASHLib {
     
     [ComImport()]
     [Guid("4310B22A-EC35-4A04-AE80-226893F2481E")]
-    [TypeLibType(((short)(4096)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IWord2flashEvents {
         
         [DispId(1)]

@@ -6,7 +6,7 @@ namespace CONVERT2FLASHLib {
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("875A4360-CF51-4D83-B375-A02946679A8E")]
     [ComSourceInterfaces("CONVERT2FLASHLib._IWord2flashEvents\0\0")]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport()]
     public class Word2flashClass : IWord2flash, Word2flash, _IWord2flashEvents_Event {
         
