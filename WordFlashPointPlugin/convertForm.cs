@@ -1215,8 +1215,7 @@ namespace WordFlashPoint
             }
             if (targetFile.Exists)
             {
-                DialogResult dialogResult = DialogResult.None;
-                dialogResult = MessageBox.Show("A file with same name existing in output folder, the file will be replaced. Do you want to continue?", ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult dialogResult = MessageBox.Show("A file with same name existing in output folder, the file will be replaced. Do you want to continue?", ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (dialogResult != DialogResult.Yes)
                 {
                     return false;
